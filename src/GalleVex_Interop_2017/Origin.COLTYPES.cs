@@ -1,0 +1,16 @@
+namespace Origin
+{
+	public enum COLTYPES
+	{
+		COLTYPE_NO_CHANGE = -1,
+		COLTYPE_Y = 0,
+		COLTYPE_NONE = 1,
+		COLTYPE_ERROR = 2,
+		COLTYPE_X = 3,
+		COLTYPE_LABEL = 4,
+		COLTYPE_Z = 5,
+		COLTYPE_X_ERROR = 6,
+		COLTYPE_GROUP = 7,
+		COLTYPE_SUBJECT = 8
+	}
+}

@@ -1,0 +1,11 @@
+namespace Origin
+{
+	public enum COPYPAGEFORMAT
+	{
+		COPYPAGE_FMT_WMF = 0,
+		COPYPAGE_FMT_EMF = 1,
+		COPYPAGE_FMT_BMP = 2,
+		COPYPAGE_FMT_DIB = 3,
+		COPYPAGE_FMT_OBJ = 4
+	}
+}
