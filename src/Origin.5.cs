@@ -66,7 +66,7 @@ namespace Origin
         STGDATAFMT_STRING = 1
     }
 
-    public enum __MIDL___MIDL_itf_Origin_0000_0000_0010
+    public enum APPPATH_TYPES
     {
         APPPATH_USER = 2,
         APPPATH_GROUP = 3,

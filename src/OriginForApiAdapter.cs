@@ -677,7 +677,7 @@ namespace Origin {
         IDM_PLOT_XYZ_TERNARY = 245,
     }
     
-    public enum __MIDL___MIDL_itf_Origin_0000_0000_0003 {
+    public enum ARRAYDATAFORMAT {
         
         ARRAY2D_VARIANT = 0,
         

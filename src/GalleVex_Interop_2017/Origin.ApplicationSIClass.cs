@@ -193,4 +193,11 @@ namespace Origin
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern double Evaluate([In] [MarshalAs(UnmanagedType.BStr)] string expr);
 	}
+
+	[Guid("91186B48-39F5-11D3-9367-00C04F79EAFE")]
+	[CoClass(typeof(ApplicationSIClass))]
+	[ComImport]
+	public interface ApplicationSI : IOApplication, AppEvents_Event
+	{
+	}
 }

@@ -94,4 +94,11 @@ namespace Origin {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(80)]
         public virtual extern double Evaluate([MarshalAs(UnmanagedType.BStr), In] string expr);
     }
+
+    [ComImport, Guid("91186B48-39F5-11D3-9367-00C04F79EAFE"), CoClass(typeof(ApplicationClass))]
+    public interface Application : IOApplication, AppEvents_Event {
+    }
+
+    public interface AppEvents_Event {
+    }
 }
