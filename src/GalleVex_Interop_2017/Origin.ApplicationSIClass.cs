@@ -126,15 +126,115 @@ namespace Origin
 		public virtual extern bool SetRangeEvent([MarshalAs(UnmanagedType.BStr)] string strRangeName, [MarshalAs(UnmanagedType.Struct)] object eventtype, [MarshalAs(UnmanagedType.Struct)] object bSet);
 
 
+		[DispId(50)]
+		public virtual extern PageBases PageBases
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(50)]
+			get;
+		}
+
+
+		[DispId(51)]
+		public virtual extern Pages Pages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(51)]
+			get;
+		}
+
+
+		[DispId(52)]
+		public virtual extern GraphPages GraphPages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(52)]
+			get;
+		}
+
+
+		[DispId(53)]
+		public virtual extern LayoutPages LayoutPages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(53)]
+			get;
+		}
+
+
+		[DispId(54)]
+		public virtual extern WorksheetPages WorksheetPages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(54)]
+			get;
+		}
+
+
+		[DispId(55)]
+		public virtual extern MatrixPages MatrixPages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(55)]
+			get;
+		}
+
+
+		[DispId(56)]
+		public virtual extern Notes Notes
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(56)]
+			get;
+		}
+
+
+		[DispId(57)]
+		public virtual extern ExternalDialogPages ExternalDialogPages
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(57)]
+			get;
+		}
+
+
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(58)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern DataRange NewDataRange([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Range, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Name);
 
 
+		[DispId(59)]
+		public virtual extern Folder RootFolder
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(59)]
+			get;
+		}
+
+
 		[DispId(60)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern bool NewProject();
+
+
+		[DispId(61)]
+		public virtual extern ProjectInfo ProjectInfo
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(61)]
+			get;
+		}
 
 
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -106,14 +106,104 @@ namespace Origin {
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))]
         bool SetRangeEvent([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strRangeName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object eventtype, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object bSet);
         
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        PageBases PageBases
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(50)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        Pages Pages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(51)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        GraphPages GraphPages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(52)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        LayoutPages LayoutPages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(53)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        WorksheetPages WorksheetPages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(54)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        MatrixPages MatrixPages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(55)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        Notes Notes
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(56)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        ExternalDialogPages ExternalDialogPages
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(57)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))]
         [System.Runtime.InteropServices.DispIdAttribute(58)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         DataRange NewDataRange([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Range, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Name);
         
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        Folder RootFolder
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(59)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))]
         bool NewProject();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        ProjectInfo ProjectInfo
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(61)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(63)]
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]

@@ -23,7 +23,7 @@ namespace Stubs
         // the arguments, by position, that name the data in each of them; a store's value is its first other argument
         static readonly Dictionary<int, int[]> Names = new Dictionary<int, int[]> {
             { 3, new[] { 0 } }, { 4, new[] { 0 } }, { 5, new[] { 0 } }, { 6, new[] { 0 } }, { 14, new[] { 0, 2 } }, { 15, new[] { 0, 1 } } };
-        const int CreatePage = 20, Evaluate = 80, Parent = 273, NewEnum = -4;
+        const int CreatePage = 20, Evaluate = 80, Application = 272, Parent = 273, NewEnum = -4;
 
         // every call answered: the interface, the member, its DispId and the arguments
         public readonly List<(string Interface, string Member, int DispId, object[] Arguments)> Calls;
@@ -80,6 +80,8 @@ namespace Stubs
                 return new object[0].GetEnumerator();
             else if (id == Parent)
                 return parent;
+            else if (id == Application)
+                return parent == null ? GetTransparentProxy() : Of(parent).Answer(method, id, args);
             else if (method.IsSpecialName || IsOrigin(type))
             {
                 string key = Key(id, args);

@@ -89,6 +89,22 @@ public class JobTests
     }
 
     [Fact]
+    public void ProjectCollections()
+    {
+        var app = OriginStandIn.Create<Origin.ApplicationSI>();
+        Origin.WorksheetPage book = app.WorksheetPages.Add();
+        Assert.Same(app, book.Application);
+        Origin.Note note = app.Notes.Add();
+        note.Text = "calibrated";
+        Assert.Equal("calibrated", note.Text);
+        Origin.Folder folder = app.RootFolder.Folders.Add();
+        folder.Name = "Runs";
+        Assert.Equal("Runs", folder.Name);
+        Assert.Equal(0.0, app.ProjectInfo.Version);
+        Assert.Equal(new[] { 54, 56, 59, 61 }, OriginStandIn.Of(app).Calls.Where(c => c.Interface == "IOApplication").Select(c => c.DispId));
+    }
+
+    [Fact]
     public void ProjectAndSession()
     {
         var app = OriginStandIn.Create<Origin.Application>();

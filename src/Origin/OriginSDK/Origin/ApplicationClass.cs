@@ -55,11 +55,31 @@ namespace Origin {
         public virtual extern bool SetRangeName([MarshalAs(UnmanagedType.BStr)] string strRangeName, [MarshalAs(UnmanagedType.BStr)] string strWksName, [MarshalAs(UnmanagedType.Struct)] object r1, [MarshalAs(UnmanagedType.Struct)] object c1, [MarshalAs(UnmanagedType.Struct)] object r2, [MarshalAs(UnmanagedType.Struct)] object c2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(23)]
         public virtual extern bool SetRangeEvent([MarshalAs(UnmanagedType.BStr)] string strRangeName, [MarshalAs(UnmanagedType.Struct)] object eventtype, [MarshalAs(UnmanagedType.Struct)] object bSet);
+        [DispId(50)]
+        public virtual extern PageBases PageBases { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(50)] get; }
+        [DispId(51)]
+        public virtual extern Pages Pages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(51)] get; }
+        [DispId(52)]
+        public virtual extern GraphPages GraphPages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(52)] get; }
+        [DispId(53)]
+        public virtual extern LayoutPages LayoutPages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(53)] get; }
+        [DispId(54)]
+        public virtual extern WorksheetPages WorksheetPages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(54)] get; }
+        [DispId(55)]
+        public virtual extern MatrixPages MatrixPages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(55)] get; }
+        [DispId(56)]
+        public virtual extern Notes Notes { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(56)] get; }
+        [DispId(57)]
+        public virtual extern ExternalDialogPages ExternalDialogPages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(57)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(58)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DataRange NewDataRange([MarshalAs(UnmanagedType.Struct), Optional, In] object Range, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Name);
+        [DispId(59)]
+        public virtual extern Folder RootFolder { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(59)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60)]
         public virtual extern bool NewProject();
+        [DispId(61)]
+        public virtual extern ProjectInfo ProjectInfo { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(61)] get; }
         [SpecialName, DispId(0x3f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern TreeNode get_Tree([In, MarshalAs(UnmanagedType.BStr)] string Name);
