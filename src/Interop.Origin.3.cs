@@ -8,9 +8,6 @@ namespace Origin
     [ComImport, Guid("B50BC23A-1710-4915-908D-64E84B94B5C7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface Notes : CollectionsBase
     {
-        [DispId(0)]
-        Note this[[MarshalAs(UnmanagedType.Struct), In] object Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
-
         [DispId(0x110)]
         IOApplication Application { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
@@ -23,6 +20,8 @@ namespace Origin
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
+        [DispId(0)]
+        Note this[[MarshalAs(UnmanagedType.Struct), In] object Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
         [DispId(0x40150), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Note Add([MarshalAs(UnmanagedType.Struct), Optional, In] object templateName, [MarshalAs(UnmanagedType.Struct), Optional, In] object flag);
@@ -282,6 +281,12 @@ namespace Origin
     [ComImport, Guid("7BF4B5CE-ABB5-4FD0-A92A-583BA7771DD4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface OriginFinder : OriginBase
     {
+        [DispId(0x110)]
+        IOApplication Application { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        [DispId(0x111)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x111)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40250)]
         void Clean();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40254)]
@@ -295,12 +300,6 @@ namespace Origin
         object GetMetadataValue([In] int Index);
         [DispId(0x40253), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Find([MarshalAs(UnmanagedType.BStr), In] string Text);
-        [DispId(0x110)]
-        IOApplication Application { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(0x111)]
-        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x111)] get; }
-
         [DispId(0x40251)]
         object Locations { [DispId(0x40251), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40251)] [return: MarshalAs(UnmanagedType.Struct)] get; }
 

@@ -23,6 +23,18 @@ public class RuleTests
         Assert.Empty(split.Concat(methods));
     }
 
+    // a dual interface is called by vtable slot, so each one declares its bases' members first, in their order
+    [Fact]
+    public void DualInterfacesBeginWithTheirBasesMembers()
+    {
+        string[] Own(Type t) => t.GetMethods().OrderBy(m => m.MetadataToken).Select(m => m.Name + " " + DispId(m)).ToArray();
+        var shifted = typeof(Origin.IOApplication).Assembly.GetTypes().Where(t => t.IsInterface)
+            .SelectMany(t => t.GetInterfaces().Where(b => b.Namespace == "Origin" && b.GetCustomAttribute<InterfaceTypeAttribute>()?.Value != ComInterfaceType.InterfaceIsIDispatch), (t, b) => new { t, b })
+            .Where(x => !Own(x.t).Take(Own(x.b).Length).SequenceEqual(Own(x.b)))
+            .Select(x => x.t.Name + " : " + x.b.Name);
+        Assert.Empty(shifted);
+    }
+
     [Theory]
     [InlineData(typeof(Origin.ApplicationClass))]
     [InlineData(typeof(Origin.ApplicationSIClass))]
