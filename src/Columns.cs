@@ -7,7 +7,7 @@ namespace Origin
     /// </summary>
     /// <remarks>The Origin Column interface supports getting and setting column properties and viewing and customizing column data.</remarks>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("9C9A48B0-A9C8-425C-A999-1B25049C2FB0")]
     public interface Column : DataObject
     {
@@ -449,7 +449,7 @@ namespace Origin
     #region Columns Interface
     /// <summary>The Origin Columns interface provides access to existing worksheet columns.</summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("7AE5B667-5E86-4CCE-A6CC-317BAEA210DE")]
     public interface Columns : DataObjectBases
     {

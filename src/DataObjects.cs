@@ -7,7 +7,7 @@ using System.Collections.Generic;
 namespace Origin {
 
 [ComImport]
-[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+[System.Runtime.InteropServices.TypeLibType(4160)]
 [Guid("059E94BF-C38C-43F9-AD59-B406E4445CF7")]
 public interface DataObject
     : Origin.DataObjectBase
@@ -187,7 +187,7 @@ public interface DataObject
 }
 
 [ComImport]
-[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+[System.Runtime.InteropServices.TypeLibType(4160)]
 [Guid("789D68BB-B2C5-47E5-9FFF-D4D528F9A465")]
 public interface DataObjectBase
     : Origin.OriginObject
@@ -329,7 +329,7 @@ public interface DataObjectBase
 }
 
 [ComImport]
-[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+[System.Runtime.InteropServices.TypeLibType(4160)]
 [Guid("66A5A5BD-A8B9-4E0E-9604-1A5DDF5BCE55")]
 public interface DataObjectBases
     : Origin.CollectionsBase

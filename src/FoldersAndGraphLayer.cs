@@ -8,7 +8,7 @@ namespace Origin
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("26602F63-5A99-444D-92FF-526D5562CB96")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Folder : OriginObject
     {
         
@@ -224,7 +224,7 @@ namespace Origin
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("A918421D-C971-40D1-865F-22BBA0432EEE")]
     public interface Folders : CollectionsBase
     {
@@ -316,7 +316,7 @@ namespace Origin
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("FA6449E3-AAAF-4A3F-A71C-C480A5BDDDF1")]
     public interface GraphLayer : Layer
     {

@@ -4,7 +4,7 @@ namespace Origin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("1A555101-A15B-4D08-A8AB-017B4F65C6AC"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("1A555101-A15B-4D08-A8AB-017B4F65C6AC"), TypeLibType(0x1040), ComImport]
     public interface GraphPage : Page
     {
         [DispId(0x110)]
@@ -115,7 +115,7 @@ namespace Origin
         int LegendsSymbolWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4021d)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4021d)] set; }
     }
 
-    [Guid("7AFCD2DD-C615-4FC2-8E36-FCC75EF25682"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("7AFCD2DD-C615-4FC2-8E36-FCC75EF25682"), TypeLibType(0x1040), ComImport]
     public interface GraphPages : CollectionsBase
     {
         [DispId(0x110)]

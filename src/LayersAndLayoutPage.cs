@@ -6,7 +6,7 @@ namespace Origin
 
     [Guid("0E23B7CA-6520-4E4D-8EDC-6B0443AD0D3F")]
     [ComImport()]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(0x1040)]
     public interface Layer : OriginObject
     {
         [DispId(0x110)]
@@ -63,7 +63,7 @@ namespace Origin
     }
 
     [Guid("4999C360-2B41-4097-B8D7-09E5381AB625")]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(0x1040)]
     [ComImport()]
     public interface Layers : CollectionsBase
     {
@@ -88,7 +88,7 @@ namespace Origin
 
     [Guid("5C1AE602-3D4D-461C-B6E8-07294E2A7C74")]
     [ComImport()]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(0x1040)]
     public interface LayoutPage : Page
     {
         [DispId(0x110)]

@@ -6,7 +6,7 @@ namespace Origin
     
     
     [Guid("B0788FB8-7D07-4728-87FA-449FC9A60D30")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface LayoutPages : Origin.CollectionsBase
     {
@@ -72,7 +72,7 @@ namespace Origin
     }
 
     [Guid("968EC4C8-7378-4ECC-A3F6-B49ACF000B3D")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface MatrixObject : Origin.DataObject
     {
@@ -380,7 +380,7 @@ namespace Origin
     }
     
     [Guid("835805A2-B6A2-4CF5-8193-1612E61792B0")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface MatrixObjects : Origin.DataObjectBases
     {

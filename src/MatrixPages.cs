@@ -6,7 +6,7 @@ namespace Origin
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("26FBAB87-F867-4556-8175-FA6750CEC0C4")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface MatrixPage : Page
     {
         
@@ -226,7 +226,7 @@ namespace Origin
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E44EA8E8-6094-4758-A625-AD8AD4FECAC2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface MatrixPages : CollectionsBase
     {
         

@@ -6,7 +6,7 @@ namespace Origin
 {
     [ComImport]
     [Guid("1BEB3DDB-C02D-4A27-BBEE-BCC5BCA92A44")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface MatrixSheet : Datasheet
     {
         [DispId(272)]

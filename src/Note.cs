@@ -6,7 +6,7 @@ namespace Origin
 {
     [ComImport]
     [Guid("46CC007B-BB45-48BD-82BF-B67F50A87D3F")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface Note : PageBase
     {
         [DispId(272)]

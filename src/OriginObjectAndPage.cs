@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Origin
 {
-	[TypeLibType((short)4160)]
+	[TypeLibType(4160)]
 	[Guid("634E15B4-A653-4255-892B-E57E9A3CB7A7")]
 	[ComImport]
 	public interface OriginObject : OriginBase
@@ -217,7 +217,7 @@ namespace Origin
 		IDM_PLOT_XYZ_TERNARY = 245
 	}
 
-	[TypeLibType((short)4160)]
+	[TypeLibType(4160)]
 	[Guid("1A0C0574-57A8-4822-A20A-BE0A532580E8")]
 	[ComImport]
 	public interface Page : PageBase

@@ -9,7 +9,7 @@ namespace Origin {
     
     [ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("31A15D97-91A3-4507-A400-F1F6DF02E61A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface TreeNode : OriginObject {
         
         [DispId(272)]

@@ -9,7 +9,7 @@ namespace Origin {
     
     [ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("08B5B9B6-FAFC-4ACE-862B-0E6D32F9C23B")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface TreeNodes : OriginObject {
         
         [DispId(272)]

@@ -5,7 +5,7 @@ namespace Origin {
     using System.Runtime.InteropServices;
 
     /// <summary>Class Worksheet </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [Guid("5a0d31ec-791e-4edd-8bd5-7095071abc91")]
     [ComImport()]
     public interface Worksheet : Datasheet {

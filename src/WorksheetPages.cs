@@ -5,7 +5,7 @@ namespace Origin {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4A1425A2-1984-4221-83D6-14CDCB923077")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface WorksheetPage : Origin.Page {
         [System.Runtime.InteropServices.DispIdAttribute(272)]
         Origin.IOApplication Application {
@@ -206,7 +206,7 @@ namespace Origin {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BE3C2736-3633-4760-B181-972D0525D12A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface WorksheetPages : Origin.CollectionsBase {
         [System.Runtime.InteropServices.DispIdAttribute(272)]
         Origin.IOApplication Application {
