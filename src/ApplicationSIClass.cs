@@ -6,7 +6,7 @@ namespace Origin
 {
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("2F234A01-A4EB-4EAB-A130-A13C97953F0B")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("Origin.AppEvents\0\0")]
 	[ComImport]
 	public class ApplicationSIClass : IOApplication, ApplicationSI, AppEvents_Event

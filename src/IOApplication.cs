@@ -5,8 +5,8 @@ namespace Origin {
 
     
     [System.Runtime.InteropServices.GuidAttribute("91186B48-39F5-11D3-9367-00C04F79EAFE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IOApplication {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
